@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class cube1Rotate : MonoBehaviour {
+    
+    // Use this for initialization
+    void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+        transform.Rotate(new Vector3(0, 1, 0), 1f);
+    }
+}
