@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class dynamicPrimitives : MonoBehaviour
 {
+    GameObject cube1, cube2, cube3;
 
 	void Start ()
 	{
