@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class dynamicPrimitives : MonoBehaviour
+public class dynamicPrimitives : MonoBehaviour
 {
     GameObject cube1, cube2, cube3;
 
